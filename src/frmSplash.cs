@@ -1,0 +1,11 @@
+namespace AutoUpdater;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+public partial class frmSplash
+{
+    public frmSplash()
+    {
+        InitializeComponent();
+    }
+}
