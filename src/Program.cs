@@ -1,0 +1,10 @@
+namespace AutoUpdater;
+
+internal static class Program
+{
+    [global::System.STAThread]
+    private static void Main()
+    {
+        global::System.Windows.Forms.Application.Run(new frmSplash());
+    }
+}
